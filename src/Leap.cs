@@ -1,0 +1,13 @@
+namespace Leap {
+public class Leap {
+  public static float ePSILON {
+    get {
+      // Read from the native library on every access, never cached here.
+      float ret = LeapPINVOKE.ePSILON_get();
+      return ret;
+    } 
+  }
+
+}
+
+}
