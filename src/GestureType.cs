@@ -1,0 +1,7 @@
+namespace Leap {
+
+public enum GestureType {
+  TYPE_KEY_TAP
+}
+
+}
