@@ -3,8 +3,7 @@ public class Leap {
   public static float ePSILON {
     get {
       // Read from the native library on every access, never cached here.
-      float ret = LeapPINVOKE.ePSILON_get();
-      return ret;
+      return LeapPINVOKE.ePSILON_get();
     } 
   }
 
