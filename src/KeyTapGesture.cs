@@ -39,8 +39,7 @@ public class KeyTapGesture : Gesture {
 
   public 
   static new GestureType ClassType() {
-    GestureType ret = (GestureType)LeapPINVOKE.KeyTapGesture_ClassType();
-    return ret;
+    return (GestureType)LeapPINVOKE.KeyTapGesture_ClassType();
   }
 
   public KeyTapGesture() : this(LeapPINVOKE.new_KeyTapGesture__SWIG_0(), true) {
@@ -70,8 +69,7 @@ public class KeyTapGesture : Gesture {
 
   public float Progress {
     get {
-      float ret = LeapPINVOKE.KeyTapGesture_Progress_get(swigCPtr);
-      return ret;
+      return LeapPINVOKE.KeyTapGesture_Progress_get(swigCPtr);
     } 
   }
 
